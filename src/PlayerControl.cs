@@ -1,0 +1,5 @@
+using UnityEngine;
+
+// The player; WinGame reads its transform.
+public class PlayerControl : MonoBehaviour {
+}
