@@ -26,7 +26,7 @@ public class WinGame : MonoBehaviour {
 				youWinText.text = "YOU WIN!\n Start Again :)";      
 				isShowing = true;
 
-				GUILayer cool = Camera.main.GetComponent<GUILayer>();
+				GUILayer guiLayer = Camera.main.GetComponent<GUILayer>();
 			}
 		}
 		if(isShowing && Input.GetButtonDown("Fire1")){                      
